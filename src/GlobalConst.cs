@@ -116,7 +116,7 @@ namespace BRITETO.Printer
         public static string NIsbtnHardwareInfo = "MPD2,PPTII-A(ETH),PPTII-A,PICCO,MAX 58,POS58A,MPRINT G58,LP58B,MLP58A,MPT58-LV,HKA57,DP-24,DP-34,LPQ58,LPQ80,SMP-M240,SMP-M250,SMP-L258,SMP-L380,SM-L200,SM-L204,MPTEII,MPT-II,MPT-II(BT4.0),SMP-M240L,MPTII-LV,MPT8,M-8,MLP2,M-5," + HLP106_Serial;//硬件信息
         public static string NIsButtonIDSN = "MPD2,SMP-M240,SMP-M240L,MPT-II,MPTII-LV,";//ID SN
         public static string NIsbtnIDSN = "MPD2,";//IDSN
-        public static string IsbtnRFID = "MPT8,M-8";//RFID
+        public static string IsbtnRFID = "MPT8,M-8,";//RFID
         public static string IsbtnSellPrint = "TP801,TP805,TP806,POS80A,POS80B,POS80C,DT-210,DT-230,WT-810,WT-820,SMP-R381,SMP-R385,SMP-R386,MAX80X,HKA80,STEP-5,STEP-5e,";//销售打印
         public static string IsbtnLabelStyleSetting = "ELGIN i9,";//样式二维码
         public static string IsbtnDIPSetting = TP_Serial;//DIP 设置
