@@ -17,16 +17,20 @@ namespace BRITETO.Printer
                 Console.WriteLine("usage: dotnet run --project example -- \"MODEL\"");
                 return 1;
             }
-            bool recognised = ("," + GlobalConst.AllPrinter).Contains("," + model + ",");
-            Console.WriteLine(model + (recognised ? " is a recognised model" : " is not a recognised model"));
+            Console.WriteLine(model + (Lists(GlobalConst.AllPrinter, model) ? " is a recognised model" : " is not a recognised model"));
             foreach (FieldInfo field in typeof(GlobalConst).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
-                if (("," + field.GetValue(null)).Contains("," + model + ","))
+                if (Lists((string)field.GetValue(null), model))
                 {
                     Console.WriteLine(field.Name);
                 }
             }
             return 0;
+        }
+
+        private static bool Lists(string list, string model)
+        {
+            return ("," + list).Contains("," + model + ",");
         }
     }
 }
