@@ -75,7 +75,7 @@ namespace BRITETO.Printer
         /// "...HKA57," + "TP801,..." gives "...HKA57,TP801,...". Both operands are declared above,
         /// so neither one is null here.
         /// </summary>
-        public static string LPT_Read_Support_Series = BRITETO.Printer.GlobalConst.PPTII_Serial + TP_Serial;//支持并口读取数据的系列,
+        public static string LPT_Read_Support_Series = PPTII_Serial + TP_Serial;//支持并口读取数据的系列,
         public static string HaveRibbon = "JT888,KD-100,G42D,LPG4,Q56C,KM-118,ELP-168ES,HLP106B,KM-100,HTP-108K,";
        
         public static string MPT8_Serial = "MPT8,M-8,";
